@@ -45,7 +45,13 @@ namespace DevExpress.DataSource
 
          public void UpdateProject(Project updateProject)
         {
-           
+            // Replaces the stored project in its place, so the live list tells bound controls;
+            // no match changes nothing.
+            foreach (var item in _projects.Where(item => item.ProjectId == updateProject.ProjectId))
+            {
+                _projects[_projects.IndexOf(item)] = updateProject;
+                break;
+            }
         }
 
         public void DeleteProject(string projectIdToDelete)

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
 using DevExpress.DataSource.Base;
 using Xunit;
@@ -57,6 +58,33 @@ namespace ProjectManagment.Tests
 
             Store.DeleteProject(Guid.NewGuid().ToString());
             Assert.Equal(6, Store.GetAllProjects().Count);
+        }
+
+        [Fact]
+        public void UpdateProject_PutsTheProjectInTheStoredOnesPlace_AndTellsTheLiveList()
+        {
+            var changes = new System.Collections.Generic.List<ListChangedEventArgs>();
+            Store.GetAllProjects().ListChanged += (sender, e) => changes.Add(e);
+            var updated = new Project { ProjectId = Guid.Parse(IdOf("A002")), ProjectUserId = "A002" };
+            updated.Planning.ProjectName = "اسم جديد";
+
+            Store.UpdateProject(updated);
+
+            Assert.Same(updated, Store.GetProject(updated.ProjectId.ToString()));
+            Assert.Same(updated, Store.GetAllProjects()[1]);
+            Assert.Equal("اسم جديد", Store.GetProjectSummary()[1].ProjectName);
+            Assert.Equal(5, Store.GetAllProjects().Count);
+            Assert.Contains(changes, e => e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == 1);
+        }
+
+        [Fact]
+        public void UpdateProject_WithAnIdThatMatchesNothing_ChangesNothing()
+        {
+            var before = Store.GetAllProjects().ToList();
+
+            Store.UpdateProject(new Project { ProjectUserId = "A999" });
+
+            Assert.Equal(before, Store.GetAllProjects());
         }
     }
 }
