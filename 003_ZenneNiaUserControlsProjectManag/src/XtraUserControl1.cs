@@ -25,10 +25,8 @@ namespace ZenneNia.UserControls.ProjectManagment
         {
             var proj = _dataSource.GetProject(projectId);
             textEditProjectUserId.Text = proj.ProjectUserId;
-            // The slider runs inverted: it shows 100 minus the stored percentage, so a stored 30
-            // puts the slider at 70. FillModel applies the same subtraction, so the value
-            // round-trips. Its labels run from 0 to 100 and its Maximum is 100.
-            trackBarControlAchievementPercentage.Value = 100 - proj.Planning.ActualAchievementPercentage;
+            // The slider shows the stored percentage: its labels run from 0 to 100 and its Maximum is 100.
+            trackBarControlAchievementPercentage.Value = proj.Planning.ActualAchievementPercentage;
             textEditActualStartDate.Text = proj.Planning.ActualStartDate.ToString();
             textEditProjectName.Text = proj.Planning.ProjectName;
             textEditCurrentStatus.Text = proj.CurrentStatus;
@@ -102,8 +100,7 @@ namespace ZenneNia.UserControls.ProjectManagment
             newProj.Planning.PlanGeneral = textEditGeneralPaln.Text;
             newProj.Planning.ConractName = textEditContractName.Text.Trim();
             newProj.ProjectUserId = textEditProjectUserId.Text.Trim();
-            // This reverses the inversion from LoadProjForEdit: a slider at 70 stores 30.
-            newProj.Planning.ActualAchievementPercentage = 100 - trackBarControlAchievementPercentage.Value;
+            newProj.Planning.ActualAchievementPercentage = trackBarControlAchievementPercentage.Value;
             newProj.Planning.ProjectName = textEditProjectName.Text.Trim();
             newProj.CurrentStatus = textEditCurrentStatus.Text.Trim();
         }

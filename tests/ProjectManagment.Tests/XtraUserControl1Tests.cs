@@ -32,7 +32,7 @@ namespace ProjectManagment.Tests
             _editor.LoadProjForEdit(IdOf("A005"));
             _editor.FillModel(filled);
 
-            Assert.Equal(40, ((TrackBarControl)Field("trackBarControlAchievementPercentage")).Value);
+            Assert.Equal(60, ((TrackBarControl)Field("trackBarControlAchievementPercentage")).Value);
             Assert.Equal("A005", filled.ProjectUserId);
             Assert.Equal("مشروع القناة", filled.Planning.ProjectName);
             Assert.Equal("الشركة ناكلة", filled.CurrentStatus);
@@ -41,6 +41,21 @@ namespace ProjectManagment.Tests
             Assert.Equal(2750.5m, filled.Planning.TotalCost);
             Assert.Equal(60, filled.Planning.ActualAchievementPercentage);
             Assert.Equal(new DateTime(2010, 5, 12), filled.Planning.ActualStartDate);
+        }
+
+        [Fact]
+        public void FillModel_StoresThePercentageTheUserSetsOnTheSlider()
+        {
+            Store.GetProject(IdOf("A001")).Planning.ActualAchievementPercentage = 30;
+            _editor.LoadProjForEdit(IdOf("A001"));
+            var slider = (TrackBarControl)Field("trackBarControlAchievementPercentage");
+            Assert.Equal(30, slider.Value);
+            slider.Value = 45;
+            var filled = new Project();
+
+            _editor.FillModel(filled);
+
+            Assert.Equal(45, filled.Planning.ActualAchievementPercentage);
         }
 
         [Fact]
