@@ -25,8 +25,8 @@ namespace ZenneNia.UserControls.ProjectManagment
             // match a property name.
             gridControlTenderOpenCommitte.DataSource = _listCommitteeMembers;
 
-            ((DevExpress.XtraGrid.Views.Grid.GridView)gridViewTenderCommitte).Columns.ColumnByFieldName("MemberName").Caption = "اسم عضو اللجنة";
-            ((DevExpress.XtraGrid.Views.Grid.GridView)gridViewTenderCommitte).Columns.ColumnByFieldName("CommitteeMemberType").Caption = "طبيعة  عملة في اللجنة";
+            gridViewTenderCommitte.Columns.ColumnByFieldName("MemberName").Caption = "اسم عضو اللجنة";
+            gridViewTenderCommitte.Columns.ColumnByFieldName("CommitteeMemberType").Caption = "طبيعة  عملة في اللجنة";
 
 
             BindingList<CompanyInfo> _listCompanyInfo = new BindingList<CompanyInfo>();
@@ -35,12 +35,12 @@ namespace ZenneNia.UserControls.ProjectManagment
             // names must match CompanyInfo properties.
             gridControCompanyApplied.DataSource = _listCompanyInfo;
 
-            ((DevExpress.XtraGrid.Views.Grid.GridView)gridViewCompanyApplied).Columns.ColumnByFieldName("CompanyName").Caption = "اسم الشركة";
-            ((DevExpress.XtraGrid.Views.Grid.GridView)gridViewCompanyApplied).Columns.ColumnByFieldName("ManagerName").Caption = "المدير المفوض";
-            ((DevExpress.XtraGrid.Views.Grid.GridView)gridViewCompanyApplied).Columns.ColumnByFieldName("AgentName").Caption = "اسم المخول";
-            ((DevExpress.XtraGrid.Views.Grid.GridView)gridViewCompanyApplied).Columns.ColumnByFieldName("Classification").Caption = "التصنيف";
-            ((DevExpress.XtraGrid.Views.Grid.GridView)gridViewCompanyApplied).Columns.ColumnByFieldName("Address").Caption = "العنوان";
-            ((DevExpress.XtraGrid.Views.Grid.GridView)gridViewCompanyApplied).Columns.ColumnByFieldName("Proposal").Caption = "مبلغ العطاء";
+            gridViewCompanyApplied.Columns.ColumnByFieldName("CompanyName").Caption = "اسم الشركة";
+            gridViewCompanyApplied.Columns.ColumnByFieldName("ManagerName").Caption = "المدير المفوض";
+            gridViewCompanyApplied.Columns.ColumnByFieldName("AgentName").Caption = "اسم المخول";
+            gridViewCompanyApplied.Columns.ColumnByFieldName("Classification").Caption = "التصنيف";
+            gridViewCompanyApplied.Columns.ColumnByFieldName("Address").Caption = "العنوان";
+            gridViewCompanyApplied.Columns.ColumnByFieldName("Proposal").Caption = "مبلغ العطاء";
         }
     }
 }
