@@ -1,5 +1,5 @@
 // A stand-in for the DevExpress WinForms controls (DevExpress.Utils): the enums and appearance
-// settings that the user controls of 003 set. They are kept as settings.
+// settings that the user controls set. They are kept as settings.
 
 namespace DevExpress.Utils
 {
